@@ -1,0 +1,19 @@
+/*
+ * Carries the values that identify a kit and the remark, modifier and three dates for its
+ * activation, all held as strings with no logic.
+ */
+namespace BusinessDTO
+{
+    public class PmsKitActivationDTO
+    {
+        public string vWorkSpaceID { get; set; }
+        public string vKitNo { get; set; }
+        public string nProductNo { get; set; }
+        public string nKitBatchNo { get; set; }
+        public string iModifyBy { get; set; }
+        public string vRemark { get; set; }
+        public string dExpiryDate { get; set; }
+        public string dStartDate { get; set; }
+        public string dEndDate { get; set; }
+    }
+}
